@@ -4,7 +4,6 @@ using System . Text ;
 using System . Windows . Forms ;
 using System . Runtime . InteropServices ;
 using System . ComponentModel ;
-using Utility ;
 
 namespace LANNOTRA
 {
@@ -27,7 +26,7 @@ namespace LANNOTRA
     /// <summary>
     /// The numeric values are the ones stored in SensorStat.
     /// </summary>
-    enum SensorStatus
+    public enum SensorStatus
     {
         Undefined = 0 ,
         Defined = 1 ,
