@@ -13,10 +13,9 @@ namespace LANNOTRA
 	public class Sensor
 	{
         /// <summary>
-        /// Holds a SensorStatus value as a plain int; the default 0 matches Undefined, so a new
-        /// record starts undefined.
+        /// Holds a SensorStatus value as a plain int; a new record starts Undefined.
         /// </summary>
-        public int  SensorStat = 0 ;
+        public int  SensorStat = (int) SensorStatus.Undefined ;
         public string SerialNo = string.Empty ;
         public UInt16 SensorIndex = 0 ;
         public UInt16 TempIndex = 0 ;
